@@ -1,0 +1,20 @@
+namespace ProcessMakerNewCase
+{
+
+    public partial class CreatCase
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+
+        protected global::System.Web.UI.WebControls.Image Image1;
+
+        protected global::System.Web.UI.WebControls.TextBox TextBox1;
+
+        protected global::System.Web.UI.WebControls.TextBox TextBox2;
+
+        protected global::System.Web.UI.WebControls.Button Button1;
+
+        protected global::System.Web.UI.WebControls.Label Label1;
+
+        protected global::System.Web.UI.WebControls.HyperLink HyperLink1;
+    }
+}
