@@ -10,7 +10,7 @@ namespace RaltaNo.Customerservice {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="CommonInboxModel", Namespace="http://schemas.datacontract.org/2004/07/RenbeRen.WebOffice.Infrastructure.Automation.Model")]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(RaltaNo.Customerservice.LetterInboxModel))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BrivaZa.MiveZa.LetterInboxModel))]
     public class CommonInboxModel : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]

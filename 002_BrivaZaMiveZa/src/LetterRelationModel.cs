@@ -6,6 +6,7 @@ namespace BrivaZa.MiveZa
     using System.Diagnostics;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
+    using RaltaNo.MobileService2;
     
     
     [KnownTypeAttribute(typeof(LetterRelationViewModel))]

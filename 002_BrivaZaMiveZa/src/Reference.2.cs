@@ -27,7 +27,7 @@ namespace BrivaZa.MiveZa {
         private BrivaZa.MiveZa.LetterReferContentTypeKind ContentTypeKindField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private BrivaZa.MiveZa.ReferCopyTypeKinds CopyTypeKindField;
+        private RaltaNo.MobileService2.ReferCopyTypeKinds CopyTypeKindField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string CopyTypeKindNameField;
@@ -259,7 +259,7 @@ namespace BrivaZa.MiveZa {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public BrivaZa.MiveZa.ReferCopyTypeKinds CopyTypeKind {
+        public RaltaNo.MobileService2.ReferCopyTypeKinds CopyTypeKind {
             get {
                 return this.CopyTypeKindField;
             }

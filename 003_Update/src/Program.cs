@@ -1,6 +1,6 @@
 using System;
 using System.IO;
-using BrivaZa.RenbeRenAuthService;
+using BrivaZa.FaraGostarAuthService;
 using BrivaZa.MiveZa;
 using System.Linq;
 using AttachmentModel = BrivaZa.MiveZa.LetterAttachmentModel;
@@ -42,8 +42,8 @@ namespace Update
                         Description = "Desc",
                         Subject = "API Subject is ",
                         LetterSenderCode = GetUserEmployeePosition.First().EmployeePositionId.ToString(),
-                        LetterDraftTypeKind = LetterDraftTypeKinds.Normal,
-                        InOutTypeKind = LetterInOutTypeKinds.Draft,
+                        LetterDraftTypeKind = LetterDraftTypeKinds.None,
+                        InOutTypeKind = LetterInOutTypeKinds.None,
                         SecretariatToSecretariatFormatId = 1,
                         ReplyToCreator = true,
                         EmployeePositionIdSender = GetUserEmployeePosition.First().EmployeePositionId// LetterSender (if some User have more than one Position, it should be a specific position)

@@ -22,125 +22,125 @@ namespace RaltaNo.Customerservice {
                 base(binding, remoteAddress) {
         }
         
-        public RaltaNo.Customerservice.UserEmployeePositionModel[] GetUserEmployeePosition(string ticket, string username) {
+        public BrivaZa.MiveZa.UserEmployeePositionModel[] GetUserEmployeePosition(string ticket, string username) {
             return base.Channel.GetUserEmployeePosition(ticket, username);
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.Customerservice.UserEmployeePositionModel[]> GetUserEmployeePositionAsync(string ticket, string username) {
+        public System.Threading.Tasks.Task<BrivaZa.MiveZa.UserEmployeePositionModel[]> GetUserEmployeePositionAsync(string ticket, string username) {
             return base.Channel.GetUserEmployeePositionAsync(ticket, username);
         }
         
-        public RaltaNo.Customerservice.LetterPersonModel[] GetLetterSenderContact(string ticket, string employeePositionCode, string searchText) {
+        public BrivaZa.MiveZa.LetterPersonModel[] GetLetterSenderContact(string ticket, string employeePositionCode, string searchText) {
             return base.Channel.GetLetterSenderContact(ticket, employeePositionCode, searchText);
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.Customerservice.LetterPersonModel[]> GetLetterSenderContactAsync(string ticket, string employeePositionCode, string searchText) {
+        public System.Threading.Tasks.Task<BrivaZa.MiveZa.LetterPersonModel[]> GetLetterSenderContactAsync(string ticket, string employeePositionCode, string searchText) {
             return base.Channel.GetLetterSenderContactAsync(ticket, employeePositionCode, searchText);
         }
         
-        public RaltaNo.Customerservice.LetterPersonModel[] GetLetterAllSenderContact(string ticket, string employeePositionCode) {
+        public BrivaZa.MiveZa.LetterPersonModel[] GetLetterAllSenderContact(string ticket, string employeePositionCode) {
             return base.Channel.GetLetterAllSenderContact(ticket, employeePositionCode);
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.Customerservice.LetterPersonModel[]> GetLetterAllSenderContactAsync(string ticket, string employeePositionCode) {
+        public System.Threading.Tasks.Task<BrivaZa.MiveZa.LetterPersonModel[]> GetLetterAllSenderContactAsync(string ticket, string employeePositionCode) {
             return base.Channel.GetLetterAllSenderContactAsync(ticket, employeePositionCode);
         }
         
-        public RaltaNo.Customerservice.LetterPersonModel[] GetLetterReceiverContact(string ticket, string employeePositionCode, string searchText) {
+        public BrivaZa.MiveZa.LetterPersonModel[] GetLetterReceiverContact(string ticket, string employeePositionCode, string searchText) {
             return base.Channel.GetLetterReceiverContact(ticket, employeePositionCode, searchText);
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.Customerservice.LetterPersonModel[]> GetLetterReceiverContactAsync(string ticket, string employeePositionCode, string searchText) {
+        public System.Threading.Tasks.Task<BrivaZa.MiveZa.LetterPersonModel[]> GetLetterReceiverContactAsync(string ticket, string employeePositionCode, string searchText) {
             return base.Channel.GetLetterReceiverContactAsync(ticket, employeePositionCode, searchText);
         }
         
-        public RaltaNo.Customerservice.LetterPersonModel[] GetLetterAllReceiverContact(string ticket, string employeePositionCode) {
+        public BrivaZa.MiveZa.LetterPersonModel[] GetLetterAllReceiverContact(string ticket, string employeePositionCode) {
             return base.Channel.GetLetterAllReceiverContact(ticket, employeePositionCode);
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.Customerservice.LetterPersonModel[]> GetLetterAllReceiverContactAsync(string ticket, string employeePositionCode) {
+        public System.Threading.Tasks.Task<BrivaZa.MiveZa.LetterPersonModel[]> GetLetterAllReceiverContactAsync(string ticket, string employeePositionCode) {
             return base.Channel.GetLetterAllReceiverContactAsync(ticket, employeePositionCode);
         }
         
-        public RaltaNo.Customerservice.ConfidentialTypeModel[] GetConfidentialTypeList(string ticket, string employeePositionCode) {
+        public BrivaZa.MiveZa.ConfidentialTypeModel[] GetConfidentialTypeList(string ticket, string employeePositionCode) {
             return base.Channel.GetConfidentialTypeList(ticket, employeePositionCode);
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.Customerservice.ConfidentialTypeModel[]> GetConfidentialTypeListAsync(string ticket, string employeePositionCode) {
+        public System.Threading.Tasks.Task<BrivaZa.MiveZa.ConfidentialTypeModel[]> GetConfidentialTypeListAsync(string ticket, string employeePositionCode) {
             return base.Channel.GetConfidentialTypeListAsync(ticket, employeePositionCode);
         }
         
-        public RaltaNo.Customerservice.LetterDetailModel GetLetter(string ticket, string employeePositionCode, RaltaNo.Customerservice.LetterFilterModel letterFilterModel, RaltaNo.Customerservice.LetterResultModel letterResultModel) {
+        public BrivaZa.MiveZa.LetterDetailModel GetLetter(string ticket, string employeePositionCode, BrivaZa.MiveZa.LetterFilterModel letterFilterModel, BrivaZa.MiveZa.LetterResultModel letterResultModel) {
             return base.Channel.GetLetter(ticket, employeePositionCode, letterFilterModel, letterResultModel);
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.Customerservice.LetterDetailModel> GetLetterAsync(string ticket, string employeePositionCode, RaltaNo.Customerservice.LetterFilterModel letterFilterModel, RaltaNo.Customerservice.LetterResultModel letterResultModel) {
+        public System.Threading.Tasks.Task<BrivaZa.MiveZa.LetterDetailModel> GetLetterAsync(string ticket, string employeePositionCode, BrivaZa.MiveZa.LetterFilterModel letterFilterModel, BrivaZa.MiveZa.LetterResultModel letterResultModel) {
             return base.Channel.GetLetterAsync(ticket, employeePositionCode, letterFilterModel, letterResultModel);
         }
         
-        public RaltaNo.Customerservice.CentralInboxModel[] GetLetterList(string ticket, string employeePositionCode, RaltaNo.Customerservice.LetterFilterModel letterFilterModel, int pageIndex, int pageSize) {
+        public BrivaZa.MiveZa.CentralInboxModel[] GetLetterList(string ticket, string employeePositionCode, BrivaZa.MiveZa.LetterFilterModel letterFilterModel, int pageIndex, int pageSize) {
             return base.Channel.GetLetterList(ticket, employeePositionCode, letterFilterModel, pageIndex, pageSize);
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.Customerservice.CentralInboxModel[]> GetLetterListAsync(string ticket, string employeePositionCode, RaltaNo.Customerservice.LetterFilterModel letterFilterModel, int pageIndex, int pageSize) {
+        public System.Threading.Tasks.Task<BrivaZa.MiveZa.CentralInboxModel[]> GetLetterListAsync(string ticket, string employeePositionCode, BrivaZa.MiveZa.LetterFilterModel letterFilterModel, int pageIndex, int pageSize) {
             return base.Channel.GetLetterListAsync(ticket, employeePositionCode, letterFilterModel, pageIndex, pageSize);
         }
         
-        public bool UpdateLetter(string ticket, string employeePositionCode, RaltaNo.Customerservice.LetterDetailModel letterDetailModel) {
+        public bool UpdateLetter(string ticket, string employeePositionCode, BrivaZa.MiveZa.LetterDetailModel letterDetailModel) {
             return base.Channel.UpdateLetter(ticket, employeePositionCode, letterDetailModel);
         }
         
-        public System.Threading.Tasks.Task<bool> UpdateLetterAsync(string ticket, string employeePositionCode, RaltaNo.Customerservice.LetterDetailModel letterDetailModel) {
+        public System.Threading.Tasks.Task<bool> UpdateLetterAsync(string ticket, string employeePositionCode, BrivaZa.MiveZa.LetterDetailModel letterDetailModel) {
             return base.Channel.UpdateLetterAsync(ticket, employeePositionCode, letterDetailModel);
         }
         
-        public string CreateLetter(string ticket, string employeePositionCode, RaltaNo.Customerservice.LetterDetailModel letterDetailModel) {
+        public string CreateLetter(string ticket, string employeePositionCode, BrivaZa.MiveZa.LetterDetailModel letterDetailModel) {
             return base.Channel.CreateLetter(ticket, employeePositionCode, letterDetailModel);
         }
         
-        public System.Threading.Tasks.Task<string> CreateLetterAsync(string ticket, string employeePositionCode, RaltaNo.Customerservice.LetterDetailModel letterDetailModel) {
+        public System.Threading.Tasks.Task<string> CreateLetterAsync(string ticket, string employeePositionCode, BrivaZa.MiveZa.LetterDetailModel letterDetailModel) {
             return base.Channel.CreateLetterAsync(ticket, employeePositionCode, letterDetailModel);
         }
         
-        public RaltaNo.Customerservice.LetterPersonModel[] GetLetterContactPosition(string ticket, string employeePositionCode) {
+        public BrivaZa.MiveZa.LetterPersonModel[] GetLetterContactPosition(string ticket, string employeePositionCode) {
             return base.Channel.GetLetterContactPosition(ticket, employeePositionCode);
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.Customerservice.LetterPersonModel[]> GetLetterContactPositionAsync(string ticket, string employeePositionCode) {
+        public System.Threading.Tasks.Task<BrivaZa.MiveZa.LetterPersonModel[]> GetLetterContactPositionAsync(string ticket, string employeePositionCode) {
             return base.Channel.GetLetterContactPositionAsync(ticket, employeePositionCode);
         }
         
-        public RaltaNo.Customerservice.LetterFolderModel[] GetLetterFolderList(string ticket, string employeePositionCode) {
+        public BrivaZa.MiveZa.LetterFolderModel[] GetLetterFolderList(string ticket, string employeePositionCode) {
             return base.Channel.GetLetterFolderList(ticket, employeePositionCode);
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.Customerservice.LetterFolderModel[]> GetLetterFolderListAsync(string ticket, string employeePositionCode) {
+        public System.Threading.Tasks.Task<BrivaZa.MiveZa.LetterFolderModel[]> GetLetterFolderListAsync(string ticket, string employeePositionCode) {
             return base.Channel.GetLetterFolderListAsync(ticket, employeePositionCode);
         }
         
-        public RaltaNo.Customerservice.LetterTypeModel[] GetLetterTypeList(string ticket, string employeePositionCode) {
+        public BrivaZa.MiveZa.LetterTypeModel[] GetLetterTypeList(string ticket, string employeePositionCode) {
             return base.Channel.GetLetterTypeList(ticket, employeePositionCode);
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.Customerservice.LetterTypeModel[]> GetLetterTypeListAsync(string ticket, string employeePositionCode) {
+        public System.Threading.Tasks.Task<BrivaZa.MiveZa.LetterTypeModel[]> GetLetterTypeListAsync(string ticket, string employeePositionCode) {
             return base.Channel.GetLetterTypeListAsync(ticket, employeePositionCode);
         }
         
-        public RaltaNo.Customerservice.FolderModel[] GetLetterReferType(string ticket, string employeePositionCode, RaltaNo.Customerservice.FolderTypeKinds inboxType) {
+        public BrivaZa.MiveZa.FolderModel[] GetLetterReferType(string ticket, string employeePositionCode, RaltaNo.Customerservice.FolderTypeKinds inboxType) {
             return base.Channel.GetLetterReferType(ticket, employeePositionCode, inboxType);
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.Customerservice.FolderModel[]> GetLetterReferTypeAsync(string ticket, string employeePositionCode, RaltaNo.Customerservice.FolderTypeKinds inboxType) {
+        public System.Threading.Tasks.Task<BrivaZa.MiveZa.FolderModel[]> GetLetterReferTypeAsync(string ticket, string employeePositionCode, RaltaNo.Customerservice.FolderTypeKinds inboxType) {
             return base.Channel.GetLetterReferTypeAsync(ticket, employeePositionCode, inboxType);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        RaltaNo.Customerservice.GetInboxByFolderResponse RaltaNo.Customerservice.ICustomerService.GetInboxByFolder(RaltaNo.Customerservice.GetInboxByFolderRequest request) {
+        BrivaZa.MiveZa.GetInboxByFolderResponse RaltaNo.Customerservice.ICustomerService.GetInboxByFolder(BrivaZa.MiveZa.GetInboxByFolderRequest request) {
             return base.Channel.GetInboxByFolder(request);
         }
         
-        public RaltaNo.Customerservice.LetterInboxModel[] GetInboxByFolder(string ticket, string employeePositionCode, System.Nullable<int> employeePositionFolder, int pageIndex, int pageSize, string searchText, string sort, out int itemCount) {
-            RaltaNo.Customerservice.GetInboxByFolderRequest inValue = new RaltaNo.Customerservice.GetInboxByFolderRequest();
+        public BrivaZa.MiveZa.LetterInboxModel[] GetInboxByFolder(string ticket, string employeePositionCode, System.Nullable<int> employeePositionFolder, int pageIndex, int pageSize, string searchText, string sort, out int itemCount) {
+            BrivaZa.MiveZa.GetInboxByFolderRequest inValue = new BrivaZa.MiveZa.GetInboxByFolderRequest();
             inValue.ticket = ticket;
             inValue.employeePositionCode = employeePositionCode;
             inValue.employeePositionFolder = employeePositionFolder;
@@ -148,22 +148,22 @@ namespace RaltaNo.Customerservice {
             inValue.pageSize = pageSize;
             inValue.searchText = searchText;
             inValue.sort = sort;
-            RaltaNo.Customerservice.GetInboxByFolderResponse retVal = ((RaltaNo.Customerservice.ICustomerService)(this)).GetInboxByFolder(inValue);
+            BrivaZa.MiveZa.GetInboxByFolderResponse retVal = ((RaltaNo.Customerservice.ICustomerService)(this)).GetInboxByFolder(inValue);
             itemCount = retVal.itemCount;
             return retVal.GetInboxByFolderResult;
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.Customerservice.GetInboxByFolderResponse> GetInboxByFolderAsync(RaltaNo.Customerservice.GetInboxByFolderRequest request) {
+        public System.Threading.Tasks.Task<BrivaZa.MiveZa.GetInboxByFolderResponse> GetInboxByFolderAsync(BrivaZa.MiveZa.GetInboxByFolderRequest request) {
             return base.Channel.GetInboxByFolderAsync(request);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        RaltaNo.Customerservice.GetInboxByReferTypeResponse RaltaNo.Customerservice.ICustomerService.GetInboxByReferType(RaltaNo.Customerservice.GetInboxByReferTypeRequest request) {
+        BrivaZa.MiveZa.GetInboxByReferTypeResponse RaltaNo.Customerservice.ICustomerService.GetInboxByReferType(BrivaZa.MiveZa.GetInboxByReferTypeRequest request) {
             return base.Channel.GetInboxByReferType(request);
         }
         
-        public RaltaNo.Customerservice.LetterInboxModel[] GetInboxByReferType(string ticket, string employeePositionCode, int letterReferTypeId, int pageIndex, int pageSize, string searchText, string sort, out int itemCount) {
-            RaltaNo.Customerservice.GetInboxByReferTypeRequest inValue = new RaltaNo.Customerservice.GetInboxByReferTypeRequest();
+        public BrivaZa.MiveZa.LetterInboxModel[] GetInboxByReferType(string ticket, string employeePositionCode, int letterReferTypeId, int pageIndex, int pageSize, string searchText, string sort, out int itemCount) {
+            BrivaZa.MiveZa.GetInboxByReferTypeRequest inValue = new BrivaZa.MiveZa.GetInboxByReferTypeRequest();
             inValue.ticket = ticket;
             inValue.employeePositionCode = employeePositionCode;
             inValue.letterReferTypeId = letterReferTypeId;
@@ -171,60 +171,60 @@ namespace RaltaNo.Customerservice {
             inValue.pageSize = pageSize;
             inValue.searchText = searchText;
             inValue.sort = sort;
-            RaltaNo.Customerservice.GetInboxByReferTypeResponse retVal = ((RaltaNo.Customerservice.ICustomerService)(this)).GetInboxByReferType(inValue);
+            BrivaZa.MiveZa.GetInboxByReferTypeResponse retVal = ((RaltaNo.Customerservice.ICustomerService)(this)).GetInboxByReferType(inValue);
             itemCount = retVal.itemCount;
             return retVal.GetInboxByReferTypeResult;
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.Customerservice.GetInboxByReferTypeResponse> GetInboxByReferTypeAsync(RaltaNo.Customerservice.GetInboxByReferTypeRequest request) {
+        public System.Threading.Tasks.Task<BrivaZa.MiveZa.GetInboxByReferTypeResponse> GetInboxByReferTypeAsync(BrivaZa.MiveZa.GetInboxByReferTypeRequest request) {
             return base.Channel.GetInboxByReferTypeAsync(request);
         }
         
-        public RaltaNo.Customerservice.LetterFolderModel[] GetLetterFolder(string ticket, string employeePositionCode, string searchText) {
+        public BrivaZa.MiveZa.LetterFolderModel[] GetLetterFolder(string ticket, string employeePositionCode, string searchText) {
             return base.Channel.GetLetterFolder(ticket, employeePositionCode, searchText);
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.Customerservice.LetterFolderModel[]> GetLetterFolderAsync(string ticket, string employeePositionCode, string searchText) {
+        public System.Threading.Tasks.Task<BrivaZa.MiveZa.LetterFolderModel[]> GetLetterFolderAsync(string ticket, string employeePositionCode, string searchText) {
             return base.Channel.GetLetterFolderAsync(ticket, employeePositionCode, searchText);
         }
         
-        public RaltaNo.Customerservice.SecretariatToSecretariatFormatModel[] GetAllSecretariatToSecretariatFormat(string ticket, string employeePositionCode, string seachText) {
+        public BrivaZa.MiveZa.SecretariatToSecretariatFormatModel[] GetAllSecretariatToSecretariatFormat(string ticket, string employeePositionCode, string seachText) {
             return base.Channel.GetAllSecretariatToSecretariatFormat(ticket, employeePositionCode, seachText);
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.Customerservice.SecretariatToSecretariatFormatModel[]> GetAllSecretariatToSecretariatFormatAsync(string ticket, string employeePositionCode, string seachText) {
+        public System.Threading.Tasks.Task<BrivaZa.MiveZa.SecretariatToSecretariatFormatModel[]> GetAllSecretariatToSecretariatFormatAsync(string ticket, string employeePositionCode, string seachText) {
             return base.Channel.GetAllSecretariatToSecretariatFormatAsync(ticket, employeePositionCode, seachText);
         }
         
-        public RaltaNo.Customerservice.EmployeePositionSignatureModel[] GetEmployeePositionSignature(string ticket, string employeePositionCode, string seachText) {
+        public BrivaZa.MiveZa.EmployeePositionSignatureModel[] GetEmployeePositionSignature(string ticket, string employeePositionCode, string seachText) {
             return base.Channel.GetEmployeePositionSignature(ticket, employeePositionCode, seachText);
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.Customerservice.EmployeePositionSignatureModel[]> GetEmployeePositionSignatureAsync(string ticket, string employeePositionCode, string seachText) {
+        public System.Threading.Tasks.Task<BrivaZa.MiveZa.EmployeePositionSignatureModel[]> GetEmployeePositionSignatureAsync(string ticket, string employeePositionCode, string seachText) {
             return base.Channel.GetEmployeePositionSignatureAsync(ticket, employeePositionCode, seachText);
         }
         
-        public RaltaNo.Customerservice.LetterDetailModel GetLetterDetailModel(string ticket, string employeePositionCode, string letterCode, bool loadLetterBodyFile) {
+        public BrivaZa.MiveZa.LetterDetailModel GetLetterDetailModel(string ticket, string employeePositionCode, string letterCode, bool loadLetterBodyFile) {
             return base.Channel.GetLetterDetailModel(ticket, employeePositionCode, letterCode, loadLetterBodyFile);
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.Customerservice.LetterDetailModel> GetLetterDetailModelAsync(string ticket, string employeePositionCode, string letterCode, bool loadLetterBodyFile) {
+        public System.Threading.Tasks.Task<BrivaZa.MiveZa.LetterDetailModel> GetLetterDetailModelAsync(string ticket, string employeePositionCode, string letterCode, bool loadLetterBodyFile) {
             return base.Channel.GetLetterDetailModelAsync(ticket, employeePositionCode, letterCode, loadLetterBodyFile);
         }
         
-        public RaltaNo.Customerservice.LetterDetailViewModel GetLetterDetailViewModel(string ticket, string employeePositionCode, string letterCode, bool loadLetterBodyFile) {
+        public BrivaZa.MiveZa.LetterDetailViewModel GetLetterDetailViewModel(string ticket, string employeePositionCode, string letterCode, bool loadLetterBodyFile) {
             return base.Channel.GetLetterDetailViewModel(ticket, employeePositionCode, letterCode, loadLetterBodyFile);
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.Customerservice.LetterDetailViewModel> GetLetterDetailViewModelAsync(string ticket, string employeePositionCode, string letterCode, bool loadLetterBodyFile) {
+        public System.Threading.Tasks.Task<BrivaZa.MiveZa.LetterDetailViewModel> GetLetterDetailViewModelAsync(string ticket, string employeePositionCode, string letterCode, bool loadLetterBodyFile) {
             return base.Channel.GetLetterDetailViewModelAsync(ticket, employeePositionCode, letterCode, loadLetterBodyFile);
         }
         
-        public RaltaNo.Customerservice.LetterPersonModel[] GetSenderContact(string ticket, string employeePositionCode, string searchText) {
+        public BrivaZa.MiveZa.LetterPersonModel[] GetSenderContact(string ticket, string employeePositionCode, string searchText) {
             return base.Channel.GetSenderContact(ticket, employeePositionCode, searchText);
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.Customerservice.LetterPersonModel[]> GetSenderContactAsync(string ticket, string employeePositionCode, string searchText) {
+        public System.Threading.Tasks.Task<BrivaZa.MiveZa.LetterPersonModel[]> GetSenderContactAsync(string ticket, string employeePositionCode, string searchText) {
             return base.Channel.GetSenderContactAsync(ticket, employeePositionCode, searchText);
         }
         
@@ -236,64 +236,64 @@ namespace RaltaNo.Customerservice {
             return base.Channel.GetServerDateTimeAsync();
         }
         
-        public RaltaNo.Customerservice.LetterPersonModel[] GetReferReceiverContact(string ticket, string employeePositionCode, string searchText) {
+        public BrivaZa.MiveZa.LetterPersonModel[] GetReferReceiverContact(string ticket, string employeePositionCode, string searchText) {
             return base.Channel.GetReferReceiverContact(ticket, employeePositionCode, searchText);
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.Customerservice.LetterPersonModel[]> GetReferReceiverContactAsync(string ticket, string employeePositionCode, string searchText) {
+        public System.Threading.Tasks.Task<BrivaZa.MiveZa.LetterPersonModel[]> GetReferReceiverContactAsync(string ticket, string employeePositionCode, string searchText) {
             return base.Channel.GetReferReceiverContactAsync(ticket, employeePositionCode, searchText);
         }
         
-        public RaltaNo.Customerservice.LetterPersonModel[] GetAllReferReceiverContact(string ticket, string employeePositionCode) {
+        public BrivaZa.MiveZa.LetterPersonModel[] GetAllReferReceiverContact(string ticket, string employeePositionCode) {
             return base.Channel.GetAllReferReceiverContact(ticket, employeePositionCode);
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.Customerservice.LetterPersonModel[]> GetAllReferReceiverContactAsync(string ticket, string employeePositionCode) {
+        public System.Threading.Tasks.Task<BrivaZa.MiveZa.LetterPersonModel[]> GetAllReferReceiverContactAsync(string ticket, string employeePositionCode) {
             return base.Channel.GetAllReferReceiverContactAsync(ticket, employeePositionCode);
         }
         
-        public RaltaNo.Customerservice.LetterReceiverModel[] SendLetterRefer(string ticket, string employeePositionCode, string senderCode, string[] letterCode, RaltaNo.Customerservice.LetterReceiverModel[] receivers, bool stayInInbox, bool followup) {
+        public BrivaZa.MiveZa.LetterReceiverModel[] SendLetterRefer(string ticket, string employeePositionCode, string senderCode, string[] letterCode, BrivaZa.MiveZa.LetterReceiverModel[] receivers, bool stayInInbox, bool followup) {
             return base.Channel.SendLetterRefer(ticket, employeePositionCode, senderCode, letterCode, receivers, stayInInbox, followup);
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.Customerservice.LetterReceiverModel[]> SendLetterReferAsync(string ticket, string employeePositionCode, string senderCode, string[] letterCode, RaltaNo.Customerservice.LetterReceiverModel[] receivers, bool stayInInbox, bool followup) {
+        public System.Threading.Tasks.Task<BrivaZa.MiveZa.LetterReceiverModel[]> SendLetterReferAsync(string ticket, string employeePositionCode, string senderCode, string[] letterCode, BrivaZa.MiveZa.LetterReceiverModel[] receivers, bool stayInInbox, bool followup) {
             return base.Channel.SendLetterReferAsync(ticket, employeePositionCode, senderCode, letterCode, receivers, stayInInbox, followup);
         }
         
-        public RaltaNo.Customerservice.LetterDetailViewModel SaveLetter(string ticket, string employeePositionCode, RaltaNo.Customerservice.LetterDetailModel model) {
+        public BrivaZa.MiveZa.LetterDetailViewModel SaveLetter(string ticket, string employeePositionCode, BrivaZa.MiveZa.LetterDetailModel model) {
             return base.Channel.SaveLetter(ticket, employeePositionCode, model);
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.Customerservice.LetterDetailViewModel> SaveLetterAsync(string ticket, string employeePositionCode, RaltaNo.Customerservice.LetterDetailModel model) {
+        public System.Threading.Tasks.Task<BrivaZa.MiveZa.LetterDetailViewModel> SaveLetterAsync(string ticket, string employeePositionCode, BrivaZa.MiveZa.LetterDetailModel model) {
             return base.Channel.SaveLetterAsync(ticket, employeePositionCode, model);
         }
         
-        public RaltaNo.Customerservice.LetterDetailViewModel SendLetter(string ticket, string employeePositionCode, RaltaNo.Customerservice.LetterDetailModel model, bool stayInInbox, bool followup) {
+        public BrivaZa.MiveZa.LetterDetailViewModel SendLetter(string ticket, string employeePositionCode, BrivaZa.MiveZa.LetterDetailModel model, bool stayInInbox, bool followup) {
             return base.Channel.SendLetter(ticket, employeePositionCode, model, stayInInbox, followup);
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.Customerservice.LetterDetailViewModel> SendLetterAsync(string ticket, string employeePositionCode, RaltaNo.Customerservice.LetterDetailModel model, bool stayInInbox, bool followup) {
+        public System.Threading.Tasks.Task<BrivaZa.MiveZa.LetterDetailViewModel> SendLetterAsync(string ticket, string employeePositionCode, BrivaZa.MiveZa.LetterDetailModel model, bool stayInInbox, bool followup) {
             return base.Channel.SendLetterAsync(ticket, employeePositionCode, model, stayInInbox, followup);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        RaltaNo.Customerservice.GetLetterReferResponse RaltaNo.Customerservice.ICustomerService.GetLetterRefer(RaltaNo.Customerservice.GetLetterReferRequest request) {
+        BrivaZa.MiveZa.GetLetterReferResponse RaltaNo.Customerservice.ICustomerService.GetLetterRefer(BrivaZa.MiveZa.GetLetterReferRequest request) {
             return base.Channel.GetLetterRefer(request);
         }
         
-        public RaltaNo.Customerservice.LetterReferDetailModel[] GetLetterRefer(string ticket, string employeePositionCode, string letterCode, int pageIndex, int pageSize, out int itemCount) {
-            RaltaNo.Customerservice.GetLetterReferRequest inValue = new RaltaNo.Customerservice.GetLetterReferRequest();
+        public BrivaZa.MiveZa.LetterReferDetailModel[] GetLetterRefer(string ticket, string employeePositionCode, string letterCode, int pageIndex, int pageSize, out int itemCount) {
+            BrivaZa.MiveZa.GetLetterReferRequest inValue = new BrivaZa.MiveZa.GetLetterReferRequest();
             inValue.ticket = ticket;
             inValue.employeePositionCode = employeePositionCode;
             inValue.letterCode = letterCode;
             inValue.pageIndex = pageIndex;
             inValue.pageSize = pageSize;
-            RaltaNo.Customerservice.GetLetterReferResponse retVal = ((RaltaNo.Customerservice.ICustomerService)(this)).GetLetterRefer(inValue);
+            BrivaZa.MiveZa.GetLetterReferResponse retVal = ((RaltaNo.Customerservice.ICustomerService)(this)).GetLetterRefer(inValue);
             itemCount = retVal.itemCount;
             return retVal.GetLetterReferResult;
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.Customerservice.GetLetterReferResponse> GetLetterReferAsync(RaltaNo.Customerservice.GetLetterReferRequest request) {
+        public System.Threading.Tasks.Task<BrivaZa.MiveZa.GetLetterReferResponse> GetLetterReferAsync(BrivaZa.MiveZa.GetLetterReferRequest request) {
             return base.Channel.GetLetterReferAsync(request);
         }
         
@@ -305,19 +305,19 @@ namespace RaltaNo.Customerservice {
             return base.Channel.TrackLetterAsync(ticket, employeePositionCode, letterId, letterNumber);
         }
 
-        public RaltaNo.Customerservice.result getLetterFlow(string senderEmail, string senderNumber, string senderLetterDate, string ticketId) {
+        public BrivaZa.MiveZa.result getLetterFlow(string senderEmail, string senderNumber, string senderLetterDate, string ticketId) {
             return base.Channel.getLetterFlow(senderEmail, senderNumber, senderLetterDate, ticketId);
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.Customerservice.result> getLetterFlowAsync(string senderEmail, string senderNumber, string senderLetterDate, string ticketId) {
+        public System.Threading.Tasks.Task<BrivaZa.MiveZa.result> getLetterFlowAsync(string senderEmail, string senderNumber, string senderLetterDate, string ticketId) {
             return base.Channel.getLetterFlowAsync(senderEmail, senderNumber, senderLetterDate, ticketId);
         }
 
-        public RaltaNo.Customerservice.result prick(string senderEmail, string flowItemId, string ticketId, string requestText) {
+        public BrivaZa.MiveZa.result prick(string senderEmail, string flowItemId, string ticketId, string requestText) {
             return base.Channel.prick(senderEmail, flowItemId, ticketId, requestText);
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.Customerservice.result> prickAsync(string senderEmail, string flowItemId, string ticketId, string requestText) {
+        public System.Threading.Tasks.Task<BrivaZa.MiveZa.result> prickAsync(string senderEmail, string flowItemId, string ticketId, string requestText) {
             return base.Channel.prickAsync(senderEmail, flowItemId, ticketId, requestText);
         }
         

@@ -48,8 +48,8 @@ namespace GetLetterDetail
                             Description = "Desc",
                             Subject = "API Subject is ",
                             LetterSenderCode = empolyeePositions.First().EmployeePositionId.ToString(),
-                            LetterDraftTypeKind = LetterDraftTypeKinds.Ordinary,
-                            InOutTypeKind = LetterInOutTypeKinds.InBoundLetter,
+                            LetterDraftTypeKind = LetterDraftTypeKinds.None,
+                            InOutTypeKind = LetterInOutTypeKinds.Indoor,
                             SecretariatToSecretariatFormatId = 1,
                             ReplyToCreator = true,
                             EmployeePositionIdSender = empolyeePositions.First().EmployeePositionId

@@ -46,8 +46,8 @@ namespace GetLetterList
                             Description = "Desc",
                             Subject = "API Subject is ",
                             LetterSenderCode = lstEmployeePositions.First().EmployeePositionId.ToString(),
-                            LetterDraftTypeKind = LetterDraftTypeKinds.External,
-                            InOutTypeKind = LetterInOutTypeKinds.Out,
+                            LetterDraftTypeKind = LetterDraftTypeKinds.None,
+                            InOutTypeKind = LetterInOutTypeKinds.External,
                             SecretariatToSecretariatFormatId = 1,
                             ReplyToCreator = true,
                             EmployeePositionIdSender = lstEmployeePositions.First().EmployeePositionId

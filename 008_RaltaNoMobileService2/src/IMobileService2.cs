@@ -13,10 +13,10 @@ namespace RaltaNo.MobileService2 {
         [System.ServiceModel.OperationContractAttribute(Action="http://schemas.renberen.net/2015/01/24/WebOffice/IMobileService2/SignIn", ReplyAction="http://schemas.renberen.net/2015/01/24/WebOffice/IMobileService2/SignInResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(string), Action="http://schemas.renberen.net/2015/01/24/WebOffice/IMobileService2/SignInStringFault" +
             "", Name="string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/")]
-        RaltaNo.MobileService2.OperationResultOfMobileSecurityTicketModel2W71qaPny SignIn(System.Guid applicationGuid, RaltaNo.MobileService2.CredentialModel userModel);
+        RaltaNo.MobileService2.OperationResultOfMobileSecurityTicketModel2W71qaPny SignIn(System.Guid applicationGuid, BrivaZa.FaraGostarAuthService.CredentialModel userModel);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://schemas.renberen.net/2015/01/24/WebOffice/IMobileService2/SignIn", ReplyAction="http://schemas.renberen.net/2015/01/24/WebOffice/IMobileService2/SignInResponse")]
-        System.Threading.Tasks.Task<RaltaNo.MobileService2.OperationResultOfMobileSecurityTicketModel2W71qaPny> SignInAsync(System.Guid applicationGuid, RaltaNo.MobileService2.CredentialModel userModel);
+        System.Threading.Tasks.Task<RaltaNo.MobileService2.OperationResultOfMobileSecurityTicketModel2W71qaPny> SignInAsync(System.Guid applicationGuid, BrivaZa.FaraGostarAuthService.CredentialModel userModel);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://schemas.renberen.net/2015/01/24/WebOffice/IMobileService2/SignOut", ReplyAction="http://schemas.renberen.net/2015/01/24/WebOffice/IMobileService2/SignOutResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(string), Action="http://schemas.renberen.net/2015/01/24/WebOffice/IMobileService2/SignOutStringFault" +
@@ -381,34 +381,34 @@ namespace RaltaNo.MobileService2 {
         [System.ServiceModel.OperationContractAttribute(Action="http://schemas.renberen.net/2015/01/24/WebOffice/IMobileService2/SendLetterRefer", ReplyAction="http://schemas.renberen.net/2015/01/24/WebOffice/IMobileService2/SendLetterReferResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(string), Action="http://schemas.renberen.net/2015/01/24/WebOffice/IMobileService2/SendLetterRefer" +
             "StringFault", Name="string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/")]
-        RaltaNo.MobileService2.OperationResultOfArrayOfLetterReceiverModelW71qaPny SendLetterRefer(string ticket, long employeePositionId, string[] letterCode, RaltaNo.MobileService2.LetterReceiverModel[] receivers, bool stayInInbox, bool followup);
+        RaltaNo.MobileService2.OperationResultOfArrayOfLetterReceiverModelW71qaPny SendLetterRefer(string ticket, long employeePositionId, string[] letterCode, BrivaZa.MiveZa.LetterReceiverModel[] receivers, bool stayInInbox, bool followup);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://schemas.renberen.net/2015/01/24/WebOffice/IMobileService2/SendLetterRefer", ReplyAction="http://schemas.renberen.net/2015/01/24/WebOffice/IMobileService2/SendLetterReferResponse")]
-        System.Threading.Tasks.Task<RaltaNo.MobileService2.OperationResultOfArrayOfLetterReceiverModelW71qaPny> SendLetterReferAsync(string ticket, long employeePositionId, string[] letterCode, RaltaNo.MobileService2.LetterReceiverModel[] receivers, bool stayInInbox, bool followup);
+        System.Threading.Tasks.Task<RaltaNo.MobileService2.OperationResultOfArrayOfLetterReceiverModelW71qaPny> SendLetterReferAsync(string ticket, long employeePositionId, string[] letterCode, BrivaZa.MiveZa.LetterReceiverModel[] receivers, bool stayInInbox, bool followup);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://schemas.renberen.net/2015/01/24/WebOffice/IMobileService2/SaveLetter", ReplyAction="http://schemas.renberen.net/2015/01/24/WebOffice/IMobileService2/SaveLetterResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(string), Action="http://schemas.renberen.net/2015/01/24/WebOffice/IMobileService2/SaveLetterStrin" +
             "gFault", Name="string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/")]
-        RaltaNo.MobileService2.OperationResultOfLetterDetailModelW71qaPny SaveLetter(string ticket, long employeePositionId, RaltaNo.MobileService2.LetterDetailModel model);
+        RaltaNo.MobileService2.OperationResultOfLetterDetailModelW71qaPny SaveLetter(string ticket, long employeePositionId, BrivaZa.MiveZa.LetterDetailModel model);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://schemas.renberen.net/2015/01/24/WebOffice/IMobileService2/SaveLetter", ReplyAction="http://schemas.renberen.net/2015/01/24/WebOffice/IMobileService2/SaveLetterResponse")]
-        System.Threading.Tasks.Task<RaltaNo.MobileService2.OperationResultOfLetterDetailModelW71qaPny> SaveLetterAsync(string ticket, long employeePositionId, RaltaNo.MobileService2.LetterDetailModel model);
+        System.Threading.Tasks.Task<RaltaNo.MobileService2.OperationResultOfLetterDetailModelW71qaPny> SaveLetterAsync(string ticket, long employeePositionId, BrivaZa.MiveZa.LetterDetailModel model);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://schemas.renberen.net/2015/01/24/WebOffice/IMobileService2/SendLetter", ReplyAction="http://schemas.renberen.net/2015/01/24/WebOffice/IMobileService2/SendLetterResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(string), Action="http://schemas.renberen.net/2015/01/24/WebOffice/IMobileService2/SendLetterString" +
             "Fault", Name="string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/")]
-        RaltaNo.MobileService2.OperationResultOfLetterDetailModelW71qaPny SendLetter(string ticket, long employeePositionId, RaltaNo.MobileService2.LetterDetailModel model, bool stayInInbox, bool followup);
+        RaltaNo.MobileService2.OperationResultOfLetterDetailModelW71qaPny SendLetter(string ticket, long employeePositionId, BrivaZa.MiveZa.LetterDetailModel model, bool stayInInbox, bool followup);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://schemas.renberen.net/2015/01/24/WebOffice/IMobileService2/SendLetter", ReplyAction="http://schemas.renberen.net/2015/01/24/WebOffice/IMobileService2/SendLetterResponse")]
-        System.Threading.Tasks.Task<RaltaNo.MobileService2.OperationResultOfLetterDetailModelW71qaPny> SendLetterAsync(string ticket, long employeePositionId, RaltaNo.MobileService2.LetterDetailModel model, bool stayInInbox, bool followup);
+        System.Threading.Tasks.Task<RaltaNo.MobileService2.OperationResultOfLetterDetailModelW71qaPny> SendLetterAsync(string ticket, long employeePositionId, BrivaZa.MiveZa.LetterDetailModel model, bool stayInInbox, bool followup);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://schemas.renberen.net/2015/01/24/WebOffice/IMobileService2/SaveAndSignLetter", ReplyAction="http://schemas.renberen.net/2015/01/24/WebOffice/IMobileService2/SaveAndSignLetterResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(string), Action="http://schemas.renberen.net/2015/01/24/WebOffice/IMobileService2/SaveAndSignLette" +
             "rStringFault", Name="string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/")]
-        RaltaNo.MobileService2.OperationResultOfLetterDetailModelW71qaPny SaveAndSignLetter(string ticket, long employeePositionId, RaltaNo.MobileService2.LetterDetailModel model, bool secoundSign);
+        RaltaNo.MobileService2.OperationResultOfLetterDetailModelW71qaPny SaveAndSignLetter(string ticket, long employeePositionId, BrivaZa.MiveZa.LetterDetailModel model, bool secoundSign);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://schemas.renberen.net/2015/01/24/WebOffice/IMobileService2/SaveAndSignLetter", ReplyAction="http://schemas.renberen.net/2015/01/24/WebOffice/IMobileService2/SaveAndSignLetterResponse")]
-        System.Threading.Tasks.Task<RaltaNo.MobileService2.OperationResultOfLetterDetailModelW71qaPny> SaveAndSignLetterAsync(string ticket, long employeePositionId, RaltaNo.MobileService2.LetterDetailModel model, bool secoundSign);
+        System.Threading.Tasks.Task<RaltaNo.MobileService2.OperationResultOfLetterDetailModelW71qaPny> SaveAndSignLetterAsync(string ticket, long employeePositionId, BrivaZa.MiveZa.LetterDetailModel model, bool secoundSign);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://schemas.renberen.net/2015/01/24/WebOffice/IMobileService2/GetUserInfo", ReplyAction="http://schemas.renberen.net/2015/01/24/WebOffice/IMobileService2/GetUserInfoResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(string), Action="http://schemas.renberen.net/2015/01/24/WebOffice/IMobileService2/GetUserInfoSt" +

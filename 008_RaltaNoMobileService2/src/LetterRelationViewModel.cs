@@ -3,7 +3,7 @@ namespace RaltaNo.MobileService2 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="LetterRelationViewModel", Namespace="http://schemas.renberen.net/2015/01/31/WebOffice/Model")]
-    public class LetterRelationViewModel : LetterRelationModel {
+    public class LetterRelationViewModel : BrivaZa.MiveZa.LetterRelationModel {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private bool CanDeleteField;

@@ -27,11 +27,11 @@ namespace RaltaNo.MobileService2 {
             return base.Channel.TestAsync(ip);
         }
         
-        public RaltaNo.MobileService2.OperationResultOfMobileSecurityTicketModel2W71qaPny SignIn(System.Guid applicationGuid, RaltaNo.MobileService2.CredentialModel userModel) {
+        public RaltaNo.MobileService2.OperationResultOfMobileSecurityTicketModel2W71qaPny SignIn(System.Guid applicationGuid, BrivaZa.FaraGostarAuthService.CredentialModel userModel) {
             return base.Channel.SignIn(applicationGuid, userModel);
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.MobileService2.OperationResultOfMobileSecurityTicketModel2W71qaPny> SignInAsync(System.Guid applicationGuid, RaltaNo.MobileService2.CredentialModel userModel) {
+        public System.Threading.Tasks.Task<RaltaNo.MobileService2.OperationResultOfMobileSecurityTicketModel2W71qaPny> SignInAsync(System.Guid applicationGuid, BrivaZa.FaraGostarAuthService.CredentialModel userModel) {
             return base.Channel.SignInAsync(applicationGuid, userModel);
         }
         
@@ -331,35 +331,35 @@ namespace RaltaNo.MobileService2 {
             return base.Channel.GetEmployeePositionReservedSubjectTextAsync(ticket, employeePositionId);
         }
         
-        public RaltaNo.MobileService2.OperationResultOfArrayOfLetterReceiverModelW71qaPny SendLetterRefer(string ticket, long employeePositionId, string[] letterCode, RaltaNo.MobileService2.LetterReceiverModel[] receivers, bool stayInInbox, bool followup) {
+        public RaltaNo.MobileService2.OperationResultOfArrayOfLetterReceiverModelW71qaPny SendLetterRefer(string ticket, long employeePositionId, string[] letterCode, BrivaZa.MiveZa.LetterReceiverModel[] receivers, bool stayInInbox, bool followup) {
             return base.Channel.SendLetterRefer(ticket, employeePositionId, letterCode, receivers, stayInInbox, followup);
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.MobileService2.OperationResultOfArrayOfLetterReceiverModelW71qaPny> SendLetterReferAsync(string ticket, long employeePositionId, string[] letterCode, RaltaNo.MobileService2.LetterReceiverModel[] receivers, bool stayInInbox, bool followup) {
+        public System.Threading.Tasks.Task<RaltaNo.MobileService2.OperationResultOfArrayOfLetterReceiverModelW71qaPny> SendLetterReferAsync(string ticket, long employeePositionId, string[] letterCode, BrivaZa.MiveZa.LetterReceiverModel[] receivers, bool stayInInbox, bool followup) {
             return base.Channel.SendLetterReferAsync(ticket, employeePositionId, letterCode, receivers, stayInInbox, followup);
         }
         
-        public RaltaNo.MobileService2.OperationResultOfLetterDetailModelW71qaPny SaveLetter(string ticket, long employeePositionId, RaltaNo.MobileService2.LetterDetailModel model) {
+        public RaltaNo.MobileService2.OperationResultOfLetterDetailModelW71qaPny SaveLetter(string ticket, long employeePositionId, BrivaZa.MiveZa.LetterDetailModel model) {
             return base.Channel.SaveLetter(ticket, employeePositionId, model);
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.MobileService2.OperationResultOfLetterDetailModelW71qaPny> SaveLetterAsync(string ticket, long employeePositionId, RaltaNo.MobileService2.LetterDetailModel model) {
+        public System.Threading.Tasks.Task<RaltaNo.MobileService2.OperationResultOfLetterDetailModelW71qaPny> SaveLetterAsync(string ticket, long employeePositionId, BrivaZa.MiveZa.LetterDetailModel model) {
             return base.Channel.SaveLetterAsync(ticket, employeePositionId, model);
         }
         
-        public RaltaNo.MobileService2.OperationResultOfLetterDetailModelW71qaPny SendLetter(string ticket, long employeePositionId, RaltaNo.MobileService2.LetterDetailModel model, bool stayInInbox, bool followup) {
+        public RaltaNo.MobileService2.OperationResultOfLetterDetailModelW71qaPny SendLetter(string ticket, long employeePositionId, BrivaZa.MiveZa.LetterDetailModel model, bool stayInInbox, bool followup) {
             return base.Channel.SendLetter(ticket, employeePositionId, model, stayInInbox, followup);
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.MobileService2.OperationResultOfLetterDetailModelW71qaPny> SendLetterAsync(string ticket, long employeePositionId, RaltaNo.MobileService2.LetterDetailModel model, bool stayInInbox, bool followup) {
+        public System.Threading.Tasks.Task<RaltaNo.MobileService2.OperationResultOfLetterDetailModelW71qaPny> SendLetterAsync(string ticket, long employeePositionId, BrivaZa.MiveZa.LetterDetailModel model, bool stayInInbox, bool followup) {
             return base.Channel.SendLetterAsync(ticket, employeePositionId, model, stayInInbox, followup);
         }
         
-        public RaltaNo.MobileService2.OperationResultOfLetterDetailModelW71qaPny SaveAndSignLetter(string ticket, long employeePositionId, RaltaNo.MobileService2.LetterDetailModel model, bool secoundSign) {
+        public RaltaNo.MobileService2.OperationResultOfLetterDetailModelW71qaPny SaveAndSignLetter(string ticket, long employeePositionId, BrivaZa.MiveZa.LetterDetailModel model, bool secoundSign) {
             return base.Channel.SaveAndSignLetter(ticket, employeePositionId, model, secoundSign);
         }
         
-        public System.Threading.Tasks.Task<RaltaNo.MobileService2.OperationResultOfLetterDetailModelW71qaPny> SaveAndSignLetterAsync(string ticket, long employeePositionId, RaltaNo.MobileService2.LetterDetailModel model, bool secoundSign) {
+        public System.Threading.Tasks.Task<RaltaNo.MobileService2.OperationResultOfLetterDetailModelW71qaPny> SaveAndSignLetterAsync(string ticket, long employeePositionId, BrivaZa.MiveZa.LetterDetailModel model, bool secoundSign) {
             return base.Channel.SaveAndSignLetterAsync(ticket, employeePositionId, model, secoundSign);
         }
         
