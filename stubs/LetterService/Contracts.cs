@@ -1,0 +1,27 @@
+// Stand-in for the letter-automation server: the server side of the operations that this project's
+// code calls, with the actions, namespaces and string faults of the client contracts.
+using System.ServiceModel;
+using BrivaZa.MiveZa;
+
+namespace LetterService
+{
+    [ServiceContract]
+    public interface ICustomerService
+    {
+        [OperationContract(Action = "http://tempuri.org/ICustomerService/GetUserEmployeePosition", ReplyAction = "http://tempuri.org/ICustomerService/GetUserEmployeePositionResponse")]
+        [FaultContract(typeof(string), Action = "http://tempuri.org/ICustomerService/GetUserEmployeePositionStringFault", Name = "string", Namespace = "http://schemas.microsoft.com/2003/10/Serialization/")]
+        UserEmployeePositionModel[] GetUserEmployeePosition(string ticket, string username);
+
+        [OperationContract(Action = "http://tempuri.org/ICustomerService/GetLetter", ReplyAction = "http://tempuri.org/ICustomerService/GetLetterResponse")]
+        [FaultContract(typeof(string), Action = "http://tempuri.org/ICustomerService/GetLetterStringFault", Name = "string", Namespace = "http://schemas.microsoft.com/2003/10/Serialization/")]
+        LetterDetailModel GetLetter(string ticket, string employeePositionCode, LetterFilterModel letterFilterModel, LetterResultModel letterResultModel);
+
+        [OperationContract(Action = "http://tempuri.org/ICustomerService/GetLetterList", ReplyAction = "http://tempuri.org/ICustomerService/GetLetterListResponse")]
+        [FaultContract(typeof(string), Action = "http://tempuri.org/ICustomerService/GetLetterListStringFault", Name = "string", Namespace = "http://schemas.microsoft.com/2003/10/Serialization/")]
+        CentralInboxModel[] GetLetterList(string ticket, string employeePositionCode, LetterFilterModel letterFilterModel, int pageIndex, int pageSize);
+
+        [OperationContract(Action = "http://tempuri.org/ICustomerService/UpdateLetter", ReplyAction = "http://tempuri.org/ICustomerService/UpdateLetterResponse")]
+        [FaultContract(typeof(string), Action = "http://tempuri.org/ICustomerService/UpdateLetterStringFault", Name = "string", Namespace = "http://schemas.microsoft.com/2003/10/Serialization/")]
+        bool UpdateLetter(string ticket, string letterNumber, LetterDetailModel letterDetailModel);
+    }
+}

@@ -1,0 +1,172 @@
+// Stand-in for the letter-automation server: its data (read from a JSON file that a person can edit)
+// and the services over it. Changes last while the stand-in runs.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.ServiceModel;
+using BrivaZa.FaraGostarAuthService;
+using BrivaZa.MiveZa;
+using Newtonsoft.Json;
+
+namespace LetterService
+{
+    public class User
+    {
+        public string Username { get; set; }
+        public List<string> Passwords { get; set; }
+        public UserEmployeePositionModel[] Positions { get; set; }
+    }
+
+    public class LetterStore
+    {
+        public List<Guid> Applications { get; set; }
+        public List<User> Users { get; set; }
+        public List<LetterDetailModel> Letters { get; set; }
+
+        readonly Dictionary<string, User> tickets = new Dictionary<string, User>();
+
+        public static LetterStore Load(string path)
+        {
+            return JsonConvert.DeserializeObject<LetterStore>(File.ReadAllText(path));
+        }
+
+        public static FaultException<string> Fault(string message)
+        {
+            return new FaultException<string>(message, new FaultReason(message));
+        }
+
+        public static void Log(string operation, string user, string arguments, object returned)
+        {
+            Console.WriteLine("{0} user={1} {2} -> {3}", operation, user ?? "-", arguments, returned);
+        }
+
+        /// <summary>The user with this name and password, or null; the application must be known.</summary>
+        public User Find(Guid applicationGuid, string username, string password)
+        {
+            if (!Applications.Contains(applicationGuid))
+                throw Fault("Unknown application " + applicationGuid);
+            return Users.FirstOrDefault(u => u.Username == username && u.Passwords.Contains(password));
+        }
+
+        public string NewTicket(User user)
+        {
+            var ticket = Guid.NewGuid().ToString();
+            lock (tickets)
+                tickets[ticket] = user;
+            return ticket;
+        }
+
+        public User UserOf(string ticket)
+        {
+            lock (tickets)
+                if (ticket != null && tickets.TryGetValue(ticket, out var user))
+                    return user;
+            throw Fault("Unknown ticket");
+        }
+
+        public UserEmployeePositionModel Position(User user, string employeePositionCode)
+        {
+            return user.Positions.FirstOrDefault(p => p.EmployeePositionCode == employeePositionCode)
+                ?? throw Fault("Unknown employee position code " + (employeePositionCode ?? "(null)"));
+        }
+
+        /// <summary>The letters sent from this position dated on or after the filter's DateFrom, earliest first.</summary>
+        public IEnumerable<LetterDetailModel> LettersOf(UserEmployeePositionModel position, LetterFilterModel filter)
+        {
+            var from = filter?.DateFrom ?? DateTime.MinValue;
+            lock (Letters)
+                return Letters.Where(l => l.Letter.EmployeePositionIdSender == position.EmployeePositionId && l.Letter.LetterDate >= from)
+                    .OrderBy(l => l.Letter.LetterDate).ToList();
+        }
+    }
+
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
+    public class AuthService : IAuthService
+    {
+        readonly LetterStore store;
+
+        public AuthService(LetterStore store) { this.store = store; }
+
+        public SecurityTicketModel SignIn(Guid applicationGuid, CredentialModel credential)
+        {
+            var user = store.Find(applicationGuid, credential?.Username, credential?.Password);
+            if (user == null)
+            {
+                LetterStore.Log("SignIn", credential?.Username, "application=" + applicationGuid, "fault: wrong user name or password");
+                throw LetterStore.Fault("Wrong user name or password");
+            }
+            var ticket = new SecurityTicketModel { SecureTicketId = store.NewTicket(user) };
+            LetterStore.Log("SignIn", user.Username, "application=" + applicationGuid, "ticket " + ticket.SecureTicketId);
+            return ticket;
+        }
+    }
+
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
+    public class CustomerService : ICustomerService
+    {
+        readonly LetterStore store;
+
+        public CustomerService(LetterStore store) { this.store = store; }
+
+        public UserEmployeePositionModel[] GetUserEmployeePosition(string ticket, string username)
+        {
+            var caller = store.UserOf(ticket);
+            var user = store.Users.FirstOrDefault(u => u.Username == username) ?? throw LetterStore.Fault("Unknown user " + username);
+            LetterStore.Log("GetUserEmployeePosition", caller.Username, "username=" + username,
+                string.Join(", ", user.Positions.Select(p => p.EmployeePositionCode + (p.IsDefault ? " (default)" : ""))));
+            return user.Positions;
+        }
+
+        public LetterDetailModel GetLetter(string ticket, string employeePositionCode, LetterFilterModel letterFilterModel, LetterResultModel letterResultModel)
+        {
+            var user = store.UserOf(ticket);
+            var letter = store.LettersOf(store.Position(user, employeePositionCode), letterFilterModel).FirstOrDefault();
+            LetterStore.Log("GetLetter", user.Username, "position=" + employeePositionCode + " from=" + letterFilterModel?.DateFrom,
+                letter == null ? "none" : "letter " + letter.Letter.LetterCode + " '" + letter.Letter.Subject + "' with " + (letter.Attachments?.Length ?? 0) + " attachments");
+            return letter;
+        }
+
+        public CentralInboxModel[] GetLetterList(string ticket, string employeePositionCode, LetterFilterModel letterFilterModel, int pageIndex, int pageSize)
+        {
+            var user = store.UserOf(ticket);
+            var rows = store.LettersOf(store.Position(user, employeePositionCode), letterFilterModel)
+                .Skip(pageIndex * pageSize).Take(pageSize)
+                .Select(l => new CentralInboxModel
+                {
+                    LetterId = l.Letter.LetterId,
+                    LetterCode = l.Letter.LetterCode,
+                    Subject = l.Letter.Subject,
+                    LetterDate = l.Letter.LetterDate,
+                    CreateDate = l.Letter.CreateDate,
+                    EmployeePositionSenderId = l.Letter.EmployeePositionIdSender,
+                    HasAttachment = l.Attachments != null && l.Attachments.Length > 0,
+                }).ToArray();
+            LetterStore.Log("GetLetterList", user.Username, "position=" + employeePositionCode + " from=" + letterFilterModel?.DateFrom + " page=" + pageIndex + " size=" + pageSize,
+                rows.Length + " letters: " + string.Join(", ", rows.Select(r => r.LetterCode)));
+            return rows;
+        }
+
+        public bool UpdateLetter(string ticket, string letterNumber, LetterDetailModel letterDetailModel)
+        {
+            var user = store.UserOf(ticket);
+            bool updated = false;
+            lock (store.Letters)
+            {
+                var old = store.Letters.FirstOrDefault(l => l.Letter.LetterCode == letterNumber);
+                if (old != null && letterDetailModel?.Letter != null)
+                {
+                    letterDetailModel.Letter.LetterId = old.Letter.LetterId;
+                    letterDetailModel.Letter.LetterCode = old.Letter.LetterCode;
+                    old.Letter = letterDetailModel.Letter;
+                    old.Attachments = letterDetailModel.Attachments;
+                    updated = true;
+                }
+            }
+            var attachments = letterDetailModel?.Attachments ?? new LetterAttachmentModel[0];
+            LetterStore.Log("UpdateLetter", user.Username, "code=" + letterNumber + " subject='" + letterDetailModel?.Letter?.Subject + "' attachments="
+                + attachments.Length + " (" + string.Join(", ", attachments.Select(a => a.FileName)) + ")", updated);
+            return updated;
+        }
+    }
+}

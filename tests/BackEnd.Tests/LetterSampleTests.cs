@@ -1,0 +1,124 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.ServiceModel;
+using BrivaZa.FaraGostarAuthService;
+using BrivaZa.MiveZa;
+using Xunit;
+
+namespace BackEnd.Tests
+{
+    /// <summary>The console samples 003, 005 and 006 run under mono against the letter service stand-in.</summary>
+    [Collection("letter service")]
+    public class LetterSampleTests
+    {
+        static readonly string StandInExe = MonoProcess.Exe("stubs/LetterService", "LetterService.exe");
+        static readonly Guid App = Guid.Empty;
+
+        /// <summary>Starts the stand-in on its configured address with its data file, changed by edit.</summary>
+        public static MonoProcess StartStandIn(Func<string, string> edit = null)
+        {
+            var data = Path.Combine(Path.GetTempPath(), "letters-" + Guid.NewGuid() + ".json");
+            var text = File.ReadAllText(Path.Combine(Path.GetDirectoryName(StandInExe), "data.json"));
+            File.WriteAllText(data, edit == null ? text : edit(text));
+            var standIn = new MonoProcess(StandInExe, "\"" + data + "\"");
+            standIn.WaitFor("listening at");
+            return standIn;
+        }
+
+        /// <summary>Runs a sample in a new folder whose "C:\File.jpg" folder holds the given files.</summary>
+        static MonoProcess RunSample(string folder, string exe, params string[] files)
+        {
+            var work = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "sample-" + Guid.NewGuid())).FullName;
+            var attachments = Directory.CreateDirectory(Path.Combine(work, "C:\\File.jpg")).FullName;
+            foreach (var file in files)
+                File.WriteAllText(Path.Combine(attachments, file), "content of " + file);
+            var sample = new MonoProcess(MonoProcess.Exe(folder, exe), "", work);
+            sample.Exit();
+            return sample;
+        }
+
+        public static T Client<T>(string service) where T : class
+        {
+            var binding = new BasicHttpBinding { MaxReceivedMessageSize = 67108864 };
+            return (T)Activator.CreateInstance(typeof(T), binding, new EndpointAddress("http://localhost:8733/" + service));
+        }
+
+        static string SignIn(string password = "<password>")
+        {
+            using (var auth = Client<AuthServiceClient>("AuthService.svc"))
+                return auth.SignIn(App, new CredentialModel { Username = "admin", Password = password }).SecureTicketId;
+        }
+
+        [Fact]
+        public void Update_replaces_letter_1001_with_one_attachment_per_file()
+        {
+            using (var standIn = StartStandIn())
+            using (var sample = RunSample("003_Update", "Update.exe", "a.jpg", "b.jpg"))
+            {
+                Assert.True(sample.Exit() == 0, sample.Output);
+                standIn.WaitFor("UpdateLetter user=admin code=1001 subject='API Subject is ' attachments=2");
+                Assert.Contains(standIn.Lines, l => l.StartsWith("UpdateLetter") && l.EndsWith("-> True"));
+
+                // The updated letter has no letter date, so it is now the earliest of the sender position.
+                using (var customer = Client<CustomerServiceClient>("CustomerService.svc"))
+                {
+                    var letter = customer.GetLetter(SignIn(), "EP-1", new LetterFilterModel(), null);
+                    Assert.Equal("1001", letter.Letter.LetterCode);
+                    Assert.Equal("API Subject is ", letter.Letter.Subject);
+                    Assert.Equal(new[] { "a.jpg", "b.jpg" }, letter.Attachments.Select(a => a.FileName).OrderBy(n => n));
+                    Assert.Equal("content of a.jpg", System.Text.Encoding.UTF8.GetString(letter.Attachments.Single(a => a.FileName == "a.jpg").FileImage));
+                }
+            }
+        }
+
+        [Fact]
+        public void GetLetterDetail_reads_the_first_letter_from_now_on_of_the_default_position()
+        {
+            using (var standIn = StartStandIn())
+            using (var sample = RunSample("005_GetLetterDetail", "GetLetterDetail.exe"))
+            {
+                Assert.True(sample.Exit() == 0, sample.Output);
+                standIn.WaitFor("GetLetter user=admin position=EP-1");
+                Assert.Contains(standIn.Lines, l => l.StartsWith("GetLetter ") && l.EndsWith("-> letter 1002 'Meeting invitation' with 1 attachments"));
+            }
+        }
+
+        [Fact]
+        public void GetLetterList_lists_the_letters_from_now_on_of_the_default_position()
+        {
+            using (var standIn = StartStandIn())
+            using (var sample = RunSample("006_GetLetterList", "GetLetterList.exe"))
+            {
+                Assert.True(sample.Exit() == 0, sample.Output);
+                standIn.WaitFor("GetLetterList user=admin position=EP-1");
+                Assert.Contains(standIn.Lines, l => l.StartsWith("GetLetterList") && l.Contains("page=0 size=500") && l.EndsWith("-> 2 letters: 1002, 1003"));
+            }
+        }
+
+        [Fact]
+        public void A_wrong_password_ends_the_sample_with_the_sign_in_fault_before_any_letter_call()
+        {
+            using (var standIn = StartStandIn(data => data.Replace("\"<password>\", ", "")))
+            using (var sample = RunSample("006_GetLetterList", "GetLetterList.exe"))
+            {
+                Assert.NotEqual(0, sample.Exit());
+                Assert.Contains("FaultException", sample.Output);
+                Assert.Contains("Wrong user name or password", sample.Output);
+                standIn.WaitFor("SignIn user=admin");
+                Assert.Single(standIn.Lines, l => !l.Contains("listening at"));
+            }
+        }
+
+        [Fact]
+        public void A_customer_service_call_with_an_unknown_ticket_faults()
+        {
+            using (StartStandIn())
+            using (var customer = Client<CustomerServiceClient>("CustomerService.svc"))
+            {
+                var fault = Assert.Throws<FaultException<string>>(() => customer.GetUserEmployeePosition(Guid.NewGuid().ToString(), "admin"));
+                Assert.Equal("Unknown ticket", fault.Detail);
+            }
+        }
+    }
+}
