@@ -12,18 +12,10 @@ namespace BackEnd.Tests
     [Collection("letter service")]
     public class LetterSampleTests
     {
-        static readonly string StandInExe = MonoProcess.Exe("stubs/LetterService", "LetterService.exe");
-        static readonly Guid App = Guid.Empty;
-
-        /// <summary>Starts the stand-in on its configured address with its data file, changed by edit.</summary>
+        /// <summary>Starts the letter service stand-in with its data file, changed by edit.</summary>
         public static MonoProcess StartStandIn(Func<string, string> edit = null)
         {
-            var data = Path.Combine(Path.GetTempPath(), "letters-" + Guid.NewGuid() + ".json");
-            var text = File.ReadAllText(Path.Combine(Path.GetDirectoryName(StandInExe), "data.json"));
-            File.WriteAllText(data, edit == null ? text : edit(text));
-            var standIn = new MonoProcess(StandInExe, "\"" + data + "\"");
-            standIn.WaitFor("listening at");
-            return standIn;
+            return MonoProcess.StartStandIn("stubs/LetterService", "LetterService.exe", edit);
         }
 
         /// <summary>Runs a sample in a new folder whose "C:\File.jpg" folder holds the given files.</summary>
@@ -44,10 +36,10 @@ namespace BackEnd.Tests
             return (T)Activator.CreateInstance(typeof(T), binding, new EndpointAddress("http://localhost:8733/" + service));
         }
 
-        static string SignIn(string password = "<password>")
+        static string SignIn()
         {
             using (var auth = Client<AuthServiceClient>("AuthService.svc"))
-                return auth.SignIn(App, new CredentialModel { Username = "admin", Password = password }).SecureTicketId;
+                return auth.SignIn(Guid.Empty, new CredentialModel { Username = "admin", Password = "<password>" }).SecureTicketId;
         }
 
         [Fact]

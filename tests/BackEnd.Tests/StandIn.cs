@@ -40,6 +40,18 @@ namespace BackEnd.Tests
             return Path.Combine(root, projectFolder, here.Substring(here.LastIndexOf("/bin/") + 1), file);
         }
 
+        /// <summary>Starts a stand-in of stubs/ on a copy of its data file changed by edit, and waits until it listens.</summary>
+        public static MonoProcess StartStandIn(string projectFolder, string exe, Func<string, string> edit = null)
+        {
+            var path = Exe(projectFolder, exe);
+            var data = Path.Combine(Path.GetTempPath(), "stand-in-" + Guid.NewGuid() + ".json");
+            var text = File.ReadAllText(Path.Combine(Path.GetDirectoryName(path), "data.json"));
+            File.WriteAllText(data, edit == null ? text : edit(text));
+            var standIn = new MonoProcess(path, "\"" + data + "\"");
+            standIn.WaitFor("listening at");
+            return standIn;
+        }
+
         public string[] Lines
         {
             get { lock (lines) return lines.ToArray(); }
