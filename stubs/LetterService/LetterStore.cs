@@ -8,6 +8,7 @@ using System.ServiceModel;
 using BrivaZa.FaraGostarAuthService;
 using BrivaZa.MiveZa;
 using Newtonsoft.Json;
+using RaltaNo.MobileService2;
 
 namespace LetterService
 {
@@ -23,6 +24,9 @@ namespace LetterService
         public List<Guid> Applications { get; set; }
         public List<User> Users { get; set; }
         public List<LetterDetailModel> Letters { get; set; }
+
+        /// <summary>The reminders added through the mobile service, each for one receiver position.</summary>
+        public readonly List<NotifyModel> Reminders = new List<NotifyModel>();
 
         readonly Dictionary<string, User> tickets = new Dictionary<string, User>();
 
@@ -69,6 +73,12 @@ namespace LetterService
         {
             return user.Positions.FirstOrDefault(p => p.EmployeePositionCode == employeePositionCode)
                 ?? throw Fault("Unknown employee position code " + (employeePositionCode ?? "(null)"));
+        }
+
+        /// <summary>The position of any user with this id or code.</summary>
+        public UserEmployeePositionModel AnyPosition(Func<UserEmployeePositionModel, bool> match, string what)
+        {
+            return Users.SelectMany(u => u.Positions).FirstOrDefault(match) ?? throw Fault("Unknown employee position " + what);
         }
 
         /// <summary>The letters sent from this position dated on or after the filter's DateFrom, earliest first.</summary>
@@ -167,6 +177,80 @@ namespace LetterService
             LetterStore.Log("UpdateLetter", user.Username, "code=" + letterNumber + " subject='" + letterDetailModel?.Letter?.Subject + "' attachments="
                 + attachments.Length + " (" + string.Join(", ", attachments.Select(a => a.FileName)) + ")", updated);
             return updated;
+        }
+    }
+
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
+    public class MobileService : IMobileService2
+    {
+        readonly LetterStore store;
+
+        public MobileService(LetterStore store) { this.store = store; }
+
+        public OperationResultOfMobileSecurityTicketModel2W71qaPny SignIn(Guid applicationGuid, CredentialModel userModel)
+        {
+            User user;
+            try
+            {
+                user = store.Find(applicationGuid, userModel?.Username, userModel?.Password) ?? throw LetterStore.Fault("Wrong user name or password");
+            }
+            catch (FaultException<string> e)
+            {
+                LetterStore.Log("Mobile SignIn", userModel?.Username, "application=" + applicationGuid, "error: " + e.Detail);
+                return new OperationResultOfMobileSecurityTicketModel2W71qaPny { Error = true, ErrorMessage = e.Detail, LogGuid = Guid.NewGuid() };
+            }
+            var ticket = new MobileSecurityTicketModel2 { SecureTicketId = store.NewTicket(user) };
+            LetterStore.Log("Mobile SignIn", user.Username, "application=" + applicationGuid, "ticket " + ticket.SecureTicketId);
+            return new OperationResultOfMobileSecurityTicketModel2W71qaPny { Result = ticket };
+        }
+
+        public OperationResultOfArrayOfNotifyX_SduG7s_S AddReminder(string ticket, long employeePositionId, string letterCode, string text, DateTime deadline, string[] receiverCode)
+        {
+            var user = store.UserOf(ticket);
+            if (!user.Positions.Any(p => p.EmployeePositionId == employeePositionId))
+                throw LetterStore.Fault("Unknown employee position " + employeePositionId);
+            LetterDetailModel letter;
+            lock (store.Letters)
+                letter = store.Letters.FirstOrDefault(l => l.Letter.LetterCode == letterCode) ?? throw LetterStore.Fault("Unknown letter " + letterCode);
+            var receivers = (receiverCode ?? new string[0]).Select(code => store.AnyPosition(p => p.EmployeePositionCode == code, code)).ToList();
+            var added = new List<Notify>();
+            lock (store.Reminders)
+                foreach (var receiver in receivers)
+                {
+                    var reminder = new NotifyModel
+                    {
+                        NotifyId = store.Reminders.Count + 1,
+                        EmployeePositionId = receiver.EmployeePositionId,
+                        LetterCode = letter.Letter.LetterCode,
+                        NotifyText = text,
+                        FireDate = deadline,
+                    };
+                    store.Reminders.Add(reminder);
+                    added.Add(new Notify
+                    {
+                        NotifyID = reminder.NotifyId,
+                        EmployeePositionID = reminder.EmployeePositionId,
+                        LetterID = letter.Letter.LetterId,
+                        NotifyString = text,
+                        FireDate = deadline,
+                        CreateDateTime = DateTime.Now,
+                    });
+                }
+            LetterStore.Log("AddReminder", user.Username, "position=" + employeePositionId + " letter=" + letterCode + " text='" + text + "' deadline=" + deadline
+                + " receivers=" + string.Join(",", receiverCode ?? new string[0]), added.Count + " reminders: " + string.Join(", ", added.Select(n => n.NotifyID)));
+            return new OperationResultOfArrayOfNotifyX_SduG7s_S { Result = added.ToArray() };
+        }
+
+        public OperationResultOfArrayOfNotifyModelW71qaPny ReminderEmployeePosition(string ticket, long employeePositionId, bool? onlyApproved, int pageIndex, int pageSize)
+        {
+            var user = store.UserOf(ticket);
+            store.AnyPosition(p => p.EmployeePositionId == employeePositionId, employeePositionId.ToString());
+            NotifyModel[] page;
+            lock (store.Reminders)
+                page = store.Reminders.Where(r => r.EmployeePositionId == employeePositionId).Skip(pageIndex * pageSize).Take(pageSize).ToArray();
+            LetterStore.Log("ReminderEmployeePosition", user.Username, "position=" + employeePositionId + " onlyApproved=" + onlyApproved + " page=" + pageIndex + " size=" + pageSize,
+                page.Length + " reminders: " + string.Join(", ", page.Select(r => r.NotifyId + " '" + r.NotifyText + "'")));
+            return new OperationResultOfArrayOfNotifyModelW71qaPny { Result = page };
         }
     }
 }

@@ -22,6 +22,7 @@ namespace LetterService
 
             Open(new AuthService(store), typeof(BrivaZa.FaraGostarAuthService.IAuthService), new Uri(baseAddress, "AuthService.svc"), binding);
             Open(new CustomerService(store), typeof(ICustomerService), new Uri(baseAddress, "CustomerService.svc"), binding);
+            Open(new MobileService(store), typeof(IMobileService2), new Uri(baseAddress, "MobileService2.svc"), binding);
             Console.WriteLine("Letter service stand-in listening at " + baseAddress + " with data from " + dataPath);
             Thread.Sleep(Timeout.Infinite);
         }
