@@ -45,12 +45,13 @@ namespace LetterService
             Console.WriteLine("{0} user={1} {2} -> {3}", operation, user ?? "-", arguments, returned);
         }
 
-        /// <summary>The user with this name and password, or null; the application must be known.</summary>
+        /// <summary>The user with this name and password; an unknown application or wrong credentials fault.</summary>
         public User Find(Guid applicationGuid, string username, string password)
         {
             if (!Applications.Contains(applicationGuid))
                 throw Fault("Unknown application " + applicationGuid);
-            return Users.FirstOrDefault(u => u.Username == username && u.Passwords.Contains(password));
+            return Users.FirstOrDefault(u => u.Username == username && u.Passwords.Contains(password))
+                ?? throw Fault("Wrong user name or password");
         }
 
         public string NewTicket(User user)
@@ -100,11 +101,15 @@ namespace LetterService
 
         public SecurityTicketModel SignIn(Guid applicationGuid, CredentialModel credential)
         {
-            var user = store.Find(applicationGuid, credential?.Username, credential?.Password);
-            if (user == null)
+            User user;
+            try
             {
-                LetterStore.Log("SignIn", credential?.Username, "application=" + applicationGuid, "fault: wrong user name or password");
-                throw LetterStore.Fault("Wrong user name or password");
+                user = store.Find(applicationGuid, credential?.Username, credential?.Password);
+            }
+            catch (FaultException<string> e)
+            {
+                LetterStore.Log("SignIn", credential?.Username, "application=" + applicationGuid, "fault: " + e.Detail);
+                throw;
             }
             var ticket = new SecurityTicketModel { SecureTicketId = store.NewTicket(user) };
             LetterStore.Log("SignIn", user.Username, "application=" + applicationGuid, "ticket " + ticket.SecureTicketId);
@@ -192,7 +197,7 @@ namespace LetterService
             User user;
             try
             {
-                user = store.Find(applicationGuid, userModel?.Username, userModel?.Password) ?? throw LetterStore.Fault("Wrong user name or password");
+                user = store.Find(applicationGuid, userModel?.Username, userModel?.Password);
             }
             catch (FaultException<string> e)
             {
