@@ -54,11 +54,9 @@ namespace Update
                 };
 
                 string path = @"C:\File.jpg"; // insert the path of your attachment
-                // Directory.GetFiles needs a folder path and returns only the files directly
-                // inside it, so this must name a directory. If it names a file or a missing
-                // folder, an IOException or DirectoryNotFoundException is thrown before any
-                // service call is made.
-                string[] filePaths = System.IO.Directory.GetFiles(path);
+                // A file path sends that one file; a folder path sends the files directly inside
+                // it. A missing path throws DirectoryNotFoundException before UpdateLetter is called.
+                string[] filePaths = File.Exists(path) ? new[] { path } : System.IO.Directory.GetFiles(path);
 
                 // The array is sized to the file count, so an empty folder sends a letter with
                 // zero attachments rather than null.

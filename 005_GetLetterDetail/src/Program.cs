@@ -59,8 +59,10 @@ namespace GetLetterDetail
                     };
 
                     //گرفتن فایلها از دایرکتوری
+                    // A file path gives that one file, a folder path the files inside it.
+                    string path = "C:\\File.jpg";
                     string[] attachmentList =
-                        Directory.GetFiles("C:\\File.jpg");
+                        File.Exists(path) ? new[] { path } : Directory.GetFiles(path);
                     // The array is sized from the file list before the loop, so each file fills
                     // exactly one slot and an empty list sends an empty array rather than null.
                     letterDetailModel.Attachments = new LetterAttachmentModel[attachmentList.Length];

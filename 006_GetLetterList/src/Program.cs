@@ -57,9 +57,8 @@ namespace GetLetterList
                         SyncFirstReceiver = true
                     };
                     string path = @"C:\File.jpg";
-                    // Directory.GetFiles needs a directory, so this path must name a folder; if it
-                    // names a file, GetFiles throws IOException before any attachment is built.
-                    string[] fileEntries = System.IO.Directory.GetFiles(path);
+                    // A file path gives that one file; a folder path gives the files inside it.
+                    string[] fileEntries = File.Exists(path) ? new[] { path } : System.IO.Directory.GetFiles(path);
 
                     // The array is sized once from the file count, and i fills it in order, so
                     // every slot holds one attachment; an empty folder gives an empty array.

@@ -18,13 +18,15 @@ namespace BackEnd.Tests
             return MonoProcess.StartStandIn("stubs/LetterService", "LetterService.exe", edit);
         }
 
-        /// <summary>Runs a sample in a new folder whose "C:\File.jpg" folder holds the given files.</summary>
+        /// <summary>Runs a sample in a new folder where "C:\File.jpg" is a folder holding the given files or, given none, a file.</summary>
         static MonoProcess RunSample(string folder, string exe, params string[] files)
         {
             var work = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "sample-" + Guid.NewGuid())).FullName;
-            var attachments = Directory.CreateDirectory(Path.Combine(work, "C:\\File.jpg")).FullName;
+            var attachments = Path.Combine(work, "C:\\File.jpg");
+            if (files.Length == 0)
+                File.WriteAllText(attachments, "a photo");
             foreach (var file in files)
-                File.WriteAllText(Path.Combine(attachments, file), "content of " + file);
+                File.WriteAllText(Path.Combine(Directory.CreateDirectory(attachments).FullName, file), "content of " + file);
             var sample = new MonoProcess(MonoProcess.Exe(folder, exe), "", work);
             sample.Exit();
             return sample;
@@ -61,6 +63,17 @@ namespace BackEnd.Tests
                     Assert.Equal(new[] { "a.jpg", "b.jpg" }, letter.Attachments.Select(a => a.FileName).OrderBy(n => n));
                     Assert.Equal("content of a.jpg", System.Text.Encoding.UTF8.GetString(letter.Attachments.Single(a => a.FileName == "a.jpg").FileImage));
                 }
+            }
+        }
+
+        [Fact]
+        public void Update_sends_the_one_file_that_the_path_names()
+        {
+            using (var standIn = StartStandIn())
+            using (var sample = RunSample("003_Update", "Update.exe"))
+            {
+                Assert.True(sample.Exit() == 0, sample.Output);
+                standIn.WaitFor("UpdateLetter user=admin code=1001 subject='API Subject is ' attachments=1 (C:\\File.jpg) -> True");
             }
         }
 
