@@ -89,9 +89,8 @@ namespace GetLetterDetail
                     }
                
                     LetterFilterModel letterFilterModel = new LetterFilterModel();
-                    // DateFrom is the current moment, so only letters from this instant on match
-                    // the filter.
-                    letterFilterModel.DateFrom = DateTime.Now;
+                    // DateFrom is left empty, so letters of any date match the filter.
+                    letterFilterModel.DateFrom = null;
                     // LetterResultModel is a static property never assigned here, so it is passed
                     // as null.
                     LetterDetailModel letterDetailModel1 = customerService.GetLetter(sessionId, employeePositionCode, letterFilterModel, LetterResultModel);

@@ -85,10 +85,10 @@ namespace GetLetterList
 
                     }
                 
-                LetterFilterModel model1 = new LetterFilterModel() {DateFrom=DateTime.Now };
+                LetterFilterModel model1 = new LetterFilterModel() {DateFrom=null };
 
-                // Skip 0 and take 500 returns at most the first 500 letters whose date is on or
-                // after DateFrom.
+                // Skip 0 and take 500 returns at most the first 500 letters; DateFrom is empty, so
+                // letters of any date count.
                 CentralInboxModel[] result2 = client.GetLetterList(SecureTicketId, StrEmployeePositionCode,model1,0,500);                   
             }
         } 

@@ -78,26 +78,26 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void GetLetterDetail_reads_the_first_letter_from_now_on_of_the_default_position()
+        public void GetLetterDetail_reads_the_first_letter_of_any_date_of_the_default_position()
         {
             using (var standIn = StartStandIn())
             using (var sample = RunSample("005_GetLetterDetail", "GetLetterDetail.exe"))
             {
                 Assert.True(sample.Exit() == 0, sample.Output);
                 standIn.WaitFor("GetLetter user=admin position=EP-1");
-                Assert.Contains(standIn.Lines, l => l.StartsWith("GetLetter ") && l.EndsWith("-> letter 1002 'Meeting invitation' with 1 attachments"));
+                Assert.Contains(standIn.Lines, l => l.StartsWith("GetLetter ") && l.EndsWith("-> letter 1001 'Budget request' with 1 attachments"));
             }
         }
 
         [Fact]
-        public void GetLetterList_lists_the_letters_from_now_on_of_the_default_position()
+        public void GetLetterList_lists_the_letters_of_any_date_of_the_default_position()
         {
             using (var standIn = StartStandIn())
             using (var sample = RunSample("006_GetLetterList", "GetLetterList.exe"))
             {
                 Assert.True(sample.Exit() == 0, sample.Output);
                 standIn.WaitFor("GetLetterList user=admin position=EP-1");
-                Assert.Contains(standIn.Lines, l => l.StartsWith("GetLetterList") && l.Contains("page=0 size=500") && l.EndsWith("-> 2 letters: 1002, 1003"));
+                Assert.Contains(standIn.Lines, l => l.StartsWith("GetLetterList") && l.Contains("page=0 size=500") && l.EndsWith("-> 3 letters: 1001, 1002, 1003"));
             }
         }
 
