@@ -25,8 +25,10 @@ namespace BackEnd.Tests
             var attachments = Path.Combine(work, "C:\\File.jpg");
             if (files.Length == 0)
                 File.WriteAllText(attachments, "a photo");
+            else
+                Directory.CreateDirectory(attachments);
             foreach (var file in files)
-                File.WriteAllText(Path.Combine(Directory.CreateDirectory(attachments).FullName, file), "content of " + file);
+                File.WriteAllText(Path.Combine(attachments, file), "content of " + file);
             var sample = new MonoProcess(MonoProcess.Exe(folder, exe), "", work);
             sample.Exit();
             return sample;
