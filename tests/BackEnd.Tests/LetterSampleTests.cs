@@ -8,7 +8,7 @@ using Xunit;
 
 namespace BackEnd.Tests
 {
-    /// <summary>The console samples 003, 005 and 006 run under mono against the letter service stand-in.</summary>
+    /// <summary>The console samples Update, GetLetterDetail and GetLetterList run under mono against the letter service stand-in.</summary>
     [Collection("letter service")]
     public class LetterSampleTests
     {
@@ -50,7 +50,7 @@ namespace BackEnd.Tests
         public void Update_replaces_letter_1001_with_one_attachment_per_file()
         {
             using (var standIn = StartStandIn())
-            using (var sample = RunSample("003_Update", "Update.exe", "a.jpg", "b.jpg"))
+            using (var sample = RunSample("Update", "Update.exe", "a.jpg", "b.jpg"))
             {
                 Assert.True(sample.Exit() == 0, sample.Output);
                 standIn.WaitFor("UpdateLetter user=admin code=1001 subject='API Subject is ' attachments=2");
@@ -72,7 +72,7 @@ namespace BackEnd.Tests
         public void Update_sends_the_one_file_that_the_path_names()
         {
             using (var standIn = StartStandIn())
-            using (var sample = RunSample("003_Update", "Update.exe"))
+            using (var sample = RunSample("Update", "Update.exe"))
             {
                 Assert.True(sample.Exit() == 0, sample.Output);
                 standIn.WaitFor("UpdateLetter user=admin code=1001 subject='API Subject is ' attachments=1 (C:\\File.jpg) -> True");
@@ -83,7 +83,7 @@ namespace BackEnd.Tests
         public void GetLetterDetail_reads_the_first_letter_of_any_date_of_the_default_position()
         {
             using (var standIn = StartStandIn())
-            using (var sample = RunSample("005_GetLetterDetail", "GetLetterDetail.exe"))
+            using (var sample = RunSample("GetLetterDetail", "GetLetterDetail.exe"))
             {
                 Assert.True(sample.Exit() == 0, sample.Output);
                 standIn.WaitFor("GetLetter user=admin position=EP-1");
@@ -95,7 +95,7 @@ namespace BackEnd.Tests
         public void GetLetterList_lists_the_letters_of_any_date_of_the_default_position()
         {
             using (var standIn = StartStandIn())
-            using (var sample = RunSample("006_GetLetterList", "GetLetterList.exe"))
+            using (var sample = RunSample("GetLetterList", "GetLetterList.exe"))
             {
                 Assert.True(sample.Exit() == 0, sample.Output);
                 standIn.WaitFor("GetLetterList user=admin position=EP-1");
@@ -107,7 +107,7 @@ namespace BackEnd.Tests
         public void A_wrong_password_ends_the_sample_with_the_sign_in_fault_before_any_letter_call()
         {
             using (var standIn = StartStandIn(data => data.Replace("\"<password>\", ", "")))
-            using (var sample = RunSample("006_GetLetterList", "GetLetterList.exe"))
+            using (var sample = RunSample("GetLetterList", "GetLetterList.exe"))
             {
                 Assert.NotEqual(0, sample.Exit());
                 Assert.Contains("FaultException", sample.Output);

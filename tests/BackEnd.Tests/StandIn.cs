@@ -32,7 +32,7 @@ namespace BackEnd.Tests
             process.BeginErrorReadLine();
         }
 
-        /// <summary>The repository's build output of a project, e.g. Exe("003_Update", "Update.exe").</summary>
+        /// <summary>The repository's build output of a project, e.g. Exe("Update", "Update.exe").</summary>
         public static string Exe(string projectFolder, string file)
         {
             var here = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/');  // .../tests/BackEnd.Tests/bin/Debug/net48
