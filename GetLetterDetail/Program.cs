@@ -30,7 +30,7 @@ namespace GetLetterDetail
                     string sessionId = tokenModel.SecureTicketId;
 
                     //دریافت لیست پست های سازمانی کاربر
-                    var empolyeePositions = customerService.GetUserEmployeePosition(sessionId, "admin");
+                    var employeePositions = customerService.GetUserEmployeePosition(sessionId, "admin");
 
                     //دریافت پست سازمانی پیش فرض
                     //کاربر می تواند پست سازمانی پیش فرضی داشته باشد که توسط مدیر سیستم تعریف شده است
@@ -47,12 +47,12 @@ namespace GetLetterDetail
                             CreateDate = DateTime.Now,
                             Description = "Desc",
                             Subject = "API Subject is ",
-                            LetterSenderCode = empolyeePositions.First().EmployeePositionId.ToString(),
+                            LetterSenderCode = employeePositions.First().EmployeePositionId.ToString(),
                             LetterDraftTypeKind = LetterDraftTypeKinds.None,
                             InOutTypeKind = LetterInOutTypeKinds.Indoor,
                             SecretariatToSecretariatFormatId = 1,
                             ReplyToCreator = true,
-                            EmployeePositionIdSender = empolyeePositions.First().EmployeePositionId
+                            EmployeePositionIdSender = employeePositions.First().EmployeePositionId
                         },
                         SyncBodies = true,
                         SyncFirstReceiver = true,
@@ -93,7 +93,7 @@ namespace GetLetterDetail
                     letterFilterModel.DateFrom = null;
                     // LetterResultModel is a static property never assigned here, so it is passed
                     // as null.
-                    LetterDetailModel letterDetailModel1 = customerService.GetLetter(sessionId, employeePositionCode, letterFilterModel, LetterResultModel);
+                    LetterDetailModel firstLetter = customerService.GetLetter(sessionId, employeePositionCode, letterFilterModel, LetterResultModel);
                 }
             }
 

@@ -67,17 +67,17 @@ namespace GetLetterList
                     int i = 0;
                     foreach (string fileName in fileEntries)
                     {
-                        byte[] file = File.ReadAllBytes(fileName);
+                        byte[] fileBytes = File.ReadAllBytes(fileName);
 
-                        var file1 = new FileInfo(fileName);
+                        var fileInfo = new FileInfo(fileName);
 
                         model.Attachments[i++] = new LetterAttachmentModel
                         {
-                            FileName = file1.Name,
-                            Title = file1.Name,
-                            FileExtension = file1.Extension,
-                            FileImage = file,
-                            FileLength = (int)file1.Length,
+                            FileName = fileInfo.Name,
+                            Title = fileInfo.Name,
+                            FileExtension = fileInfo.Extension,
+                            FileImage = fileBytes,
+                            FileLength = (int)fileInfo.Length,
                             IsOtherLetterAttachment = true,
                             Description = "Description",
 
@@ -85,11 +85,11 @@ namespace GetLetterList
 
                     }
                 
-                LetterFilterModel model1 = new LetterFilterModel() {DateFrom=null };
+                LetterFilterModel letterFilterModel = new LetterFilterModel() {DateFrom=null };
 
                 // Skip 0 and take 500 returns at most the first 500 letters; DateFrom is empty, so
                 // letters of any date count.
-                CentralInboxModel[] result2 = client.GetLetterList(SecureTicketId, StrEmployeePositionCode,model1,0,500);                   
+                CentralInboxModel[] letters = client.GetLetterList(SecureTicketId, StrEmployeePositionCode,letterFilterModel,0,500);                   
             }
         } 
     }

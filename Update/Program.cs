@@ -28,7 +28,7 @@ namespace Update
                 var secureTicketId = ticket.SecureTicketId;
 
                 // get UserEmployeePosition
-                var GetUserEmployeePosition = customerService.GetUserEmployeePosition(secureTicketId, "admin");
+                var userEmployeePositions = customerService.GetUserEmployeePosition(secureTicketId, "admin");
 
 
                 // The sender code and the sender position both use the first returned position. An
@@ -41,12 +41,12 @@ namespace Update
                         CreateDate = DateTime.Now,
                         Description = "Desc",
                         Subject = "API Subject is ",
-                        LetterSenderCode = GetUserEmployeePosition.First().EmployeePositionId.ToString(),
+                        LetterSenderCode = userEmployeePositions.First().EmployeePositionId.ToString(),
                         LetterDraftTypeKind = LetterDraftTypeKinds.None,
                         InOutTypeKind = LetterInOutTypeKinds.None,
                         SecretariatToSecretariatFormatId = 1,
                         ReplyToCreator = true,
-                        EmployeePositionIdSender = GetUserEmployeePosition.First().EmployeePositionId// LetterSender (if some User have more than one Position, it should be a specific position)
+                        EmployeePositionIdSender = userEmployeePositions.First().EmployeePositionId// LetterSender (if some User have more than one Position, it should be a specific position)
                     },
 
                     SyncBodies = true,
