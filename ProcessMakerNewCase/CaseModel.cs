@@ -65,7 +65,7 @@ namespace ProcessMakerNewCase
 
     public class CaseModel
     {
-        #region PUBLIC FUCTIONS
+        #region PUBLIC FUNCTIONS
 
         /// <summary>
         /// Always signs in first, so the token argument is replaced. Creation must come before
@@ -75,13 +75,12 @@ namespace ProcessMakerNewCase
         {
             try
             {
-                string caseResultString = string.Empty;
                 token = await Login();
 
                 string restApiParameter = JsonConvert.SerializeObject(param);
                 var restApiUrl = "/api/1.0/workflow/cases";
 
-                caseResultString = await CallRestapi(restApiUrl, restApiParameter, token, "POST");
+                var caseResultString = await CallRestapi(restApiUrl, restApiParameter, token, "POST");
 
 
                 await RouteCase(caseResultString, token);
@@ -102,7 +101,6 @@ namespace ProcessMakerNewCase
             try
             {
                 token = await Login();
-                string restApiParameter = JsonConvert.SerializeObject(param);
                 var caseResultString = "{\"app_uid\":\"" + APP_uid + "\",\"app_number\":" + APP_number + "}";
                await RouteCase(caseResultString, token);
                 return caseResultString;
@@ -126,15 +124,12 @@ namespace ProcessMakerNewCase
                 var restApiUrl = "/workflow/oauth2/token";
 
                 var result = await CallRestapi(restApiUrl, restApiParameter, "", "POST");
-                var tokenref = JsonConvert.DeserializeObject<Tokens>(result); ;
-                var token = tokenref.access_token;
-                return token;
+                var tokenref = JsonConvert.DeserializeObject<Tokens>(result);
+                return tokenref.access_token;
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                var res = new Tokens();
-                string access_token = "";
-                return access_token;
+                return "";
             }
         }
 
@@ -151,8 +146,8 @@ namespace ProcessMakerNewCase
                 var caseResult = JsonConvert.DeserializeObject<CaseResult>(appUid);
                 var caseId = caseResult.app_uid;
 
-                var result = GenerateRestUrl(caseId, "route-case");
-                await CallRestapi(result, string.Empty, token, "PUT");
+                var restApiUrl = GenerateRestUrl(caseId, "route-case");
+                await CallRestapi(restApiUrl, string.Empty, token, "PUT");
             }
             catch (Exception e)
             {
@@ -190,8 +185,7 @@ namespace ProcessMakerNewCase
                     }
                     if (result.IsSuccessStatusCode)
                     {
-                        var message = await result.Content.ReadAsStringAsync();
-                        return message;
+                        return await result.Content.ReadAsStringAsync();
                     }
                 }
                 // Non-success statuses give an empty string rather than an exception.

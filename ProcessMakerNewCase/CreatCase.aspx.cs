@@ -41,7 +41,6 @@ namespace ProcessMakerNewCase
                 // own token.
                 var result = cs.CreateNewCase(caseparameter, ConfigurationManager.AppSettings["token"]);
 
-                var p = JsonConvert.DeserializeObject(result.Result.ToString());
                 // Reading Result blocks until creation and routing finish. Only app_number is read
                 // from the reply.
                 var res = JsonConvert.DeserializeObject<JsonHelper>(result.Result);
